@@ -11,6 +11,7 @@ namespace LINQ_to_Random
     class ŹródłoLiczbLosowych : IEnumerable
     {
         private int size = 0;
+        private static Random rnd = new Random();
 
         public ŹródłoLiczbLosowych(int size)
         {
@@ -33,7 +34,6 @@ namespace LINQ_to_Random
         /// </summary>
         public List<double> Execute()
         {
-            Random rnd = new Random();
             List<double> liczby = new List<double>(size);
             for (int i = 0; i < size; i++)
             {
