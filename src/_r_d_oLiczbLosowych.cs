@@ -25,7 +25,7 @@ namespace LINQ_to_Random
         {
             // Every enumeration calls Execute again, so two passes over the same source yield
             // different numbers.
-            return (IEnumerator)Execute().GetEnumerator();
+            return Execute().GetEnumerator();
         }
 
         /// <summary>
@@ -38,8 +38,7 @@ namespace LINQ_to_Random
             for (int i = 0; i < size; i++)
             {
                 // NextDouble returns values from 0 inclusive up to 1 exclusive.
-                double liczba = rnd.NextDouble();
-                liczby.Add(liczba);
+                liczby.Add(rnd.NextDouble());
             }
             return liczby;
         }
