@@ -30,7 +30,7 @@ namespace LINQ_to_Random
         }
 
         [Fact]
-        public void StartOdrzucaRozmiarPonizejJednego()
+        public void StartOdrzucaRozmiarPoniżejJednego()
         {
             var wyjście = new StringWriter();
             Console.SetOut(wyjście);
